@@ -150,7 +150,7 @@ namespace EntityModels
         /// <summary>
         /// override_score - A float representing the current calculated grade for the student, not including muted assignments, when the admin has overridden it. This field is only present when the enrollment object is retrieved through one of the grade endpoints.
         /// </summary>
-        public long? override_score { get; set; }
+        public double? override_score { get; set; }
 
         /// <summary>
         /// updatable - unposted_current_grade - The course's unposted current grade for the student's current enrollment. This field is only present when the enrollment object is retrieved through one of the grade endpoints with order=unposted_current_grade.
@@ -200,17 +200,17 @@ namespace EntityModels
         /// <summary>
         /// current_period_override_score - The grading period's override score for the student's enrollment. This field is only present when the enrollment object is retrieved through one of the grade endpoints.
         /// </summary>
-        public long? current_period_override_score { get; set; }
+        public double? current_period_override_score { get; set; }
 
         /// <summary>
         /// current_period_unposted_current_score - The grading period's unposted current score for the student's enrollment. This field is only present when the enrollment object is retrieved through one of the grade endpoints.
         /// </summary>
-        public long? current_period_unposted_current_score { get; set; }
+        public double? current_period_unposted_current_score { get; set; }
 
         /// <summary>
         /// current_period_unposted_final_score - The grading period's unposted final score for the student's enrollment. This field is only present when the enrollment object is retrieved through one of the grade endpoints.
         /// </summary>
-        public long? current_period_unposted_final_score { get; set; }
+        public double? current_period_unposted_final_score { get; set; }
 
         /// <summary>
         /// current_period_unposted_current_grade - The grading period's unposted current grade for the student's enrollment. This field is only present when the enrollment object is retrieved through one of the grade endpoints.

@@ -3,9 +3,8 @@ namespace EntityModels
     /// <summary>
     /// Grade block nested in an enrollment. Grades and scores are strings, so a letter grade and a
     /// numeric score both fit, and an absent value stays null. current_points and
-    /// unposted_current_points are plain long, not nullable. When the platform omits them they read
-    /// as 0, which cannot be told apart from a real zero. A fractional points value cannot be held
-    /// in a long either. Fields are present only when the caller has permission to view them, so
+    /// unposted_current_points are nullable doubles that keep fractional points; omitted ones
+    /// read as null, not 0. Fields are present only when the caller has permission to view them, so
     /// null does not mean the student has no grade. Keep member names equal to the JSON keys.
     /// </summary>
     public class CanvasApiGrade
@@ -38,7 +37,7 @@ namespace EntityModels
         /// <summary>
         /// current_points - The student's total earned points across all assignments in the class.
         /// </summary>
-        public long current_points { get; set; }
+        public double? current_points { get; set; }
 
         /// <summary>
         /// unposted_current_grade - The course's unposted current grade for the student's current enrollment. This field is only present when the enrollment object is retrieved through one of the grade endpoints with order=unposted_current_grade.
@@ -63,6 +62,6 @@ namespace EntityModels
         /// <summary>
         /// unposted_current_points - The student's unposted current points across all assignments in the course.
         /// </summary>
-        public long unposted_current_points { get; set; }
+        public double? unposted_current_points { get; set; }
     }
 }
