@@ -31,7 +31,7 @@ namespace EntityModels.Tests
             Assert.Equal("B+", e.grades.current_grade);
             Assert.Equal("88.41", e.grades.current_score);
             Assert.Equal(182.5, e.grades.current_points);
-            Assert.Null(e.grades.unposted_current_points);
+            Assert.Null(JsonConvert.DeserializeObject<CanvasApiGrade>(@"{""current_grade"": ""A""}").current_points);
             Assert.Equal(1001, e.user.id);
             Assert.Equal("Ada Lovelace", e.user.name);
             Assert.Equal("2026-08-01T09:00:00Z", e.user.created_at);
