@@ -18,7 +18,7 @@ namespace EntityModels.Tests
         {
             const string json = @"{""id"": 7001, ""course_id"": 301, ""type"": ""StudentEnrollment"",
                 ""enrollment_state"": ""active"", ""override_score"": 99.99,
-                ""current_period_unposted_final_score"": 88.4,
+                ""current_period_override_score"": 77.25, ""current_period_unposted_final_score"": 88.4,
                 ""grades"": {""current_grade"": ""B+"", ""current_score"": 88.41, ""current_points"": 182.5},
                 ""user"": {""id"": 1001, ""name"": ""Ada Lovelace"", ""created_at"": ""2026-08-01T09:00:00Z""}}";
 
@@ -27,6 +27,7 @@ namespace EntityModels.Tests
             Assert.Equal(7001, e.id);
             Assert.Equal("active", e.enrollment_state);
             Assert.Equal(99.99, e.override_score);
+            Assert.Equal(77.25, e.current_period_override_score);
             Assert.Equal(88.4, e.current_period_unposted_final_score);
             Assert.Equal("B+", e.grades.current_grade);
             Assert.Equal("88.41", e.grades.current_score);
